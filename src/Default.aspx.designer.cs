@@ -6,6 +6,8 @@ namespace JQueryValidationProject
 
         protected global::System.Web.UI.ScriptManager ScriptManager1;
 
+        protected global::Telerik.Web.UI.RadComboBox RadComboBox1;
+
         protected global::System.Web.UI.HtmlControls.HtmlInputSubmit Submit1;
     }
 }
